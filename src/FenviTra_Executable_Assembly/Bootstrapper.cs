@@ -1,0 +1,18 @@
+using System;
+using Ordering;
+
+internal static class Bootstrapper
+{
+    internal static void aoa()
+    {
+    }
+
+    private static void Main(string[] args)
+    {
+        Array.Sort(args, new PageNameComparer());
+        foreach (string name in args)
+        {
+            Console.WriteLine(name);
+        }
+    }
+}

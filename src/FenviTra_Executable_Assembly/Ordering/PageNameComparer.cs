@@ -1,5 +1,6 @@
 namespace Ordering
 {
+    using System;
     using System.Collections.Generic;
 
     internal class PageNameComparer : IComparer<string>
@@ -8,12 +9,24 @@ namespace Ordering
 
         public int Compare(string x, string y)
         {
-            return 0;
+            int xIndex = pageNames.FindIndex(name => this.IsSameName(name, x));
+            int yIndex = pageNames.FindIndex(name => this.IsSameName(name, y));
+            if (xIndex == yIndex)
+            {
+                return string.Compare(x, y, StringComparison.OrdinalIgnoreCase);
+            }
+
+            if (xIndex < 0 || yIndex < 0)
+            {
+                return yIndex.CompareTo(xIndex);
+            }
+
+            return xIndex.CompareTo(yIndex);
         }
 
         public bool IsSameName(string x, string y)
         {
-            return false;
+            return string.Equals(x, y, StringComparison.OrdinalIgnoreCase);
         }
 
         internal static bool IsDefault()
@@ -41,7 +54,19 @@ namespace Ordering
 
         internal static object GetNameForCode(int code)
         {
-            return null;
+            switch (code)
+            {
+                case 278:
+                    return "General";
+                case 284:
+                    return "Details";
+                case 294:
+                    return "Options";
+                case 304:
+                    return "Advanced";
+                default:
+                    return null;
+            }
         }
 
         static PageNameComparer()

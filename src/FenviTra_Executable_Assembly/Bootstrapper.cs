@@ -3,7 +3,7 @@ using Ordering;
 
 internal static class Bootstrapper
 {
-    internal static void aoa()
+    internal static void EnsureInitialized()
     {
     }
 

@@ -68,7 +68,7 @@ namespace Metadata
 
         static MetadataAttribute()
         {
-            Bootstrapper.aoa();
+            Bootstrapper.EnsureInitialized();
         }
     }
 }

@@ -71,7 +71,7 @@ namespace Ordering
 
         static PageNameComparer()
         {
-            Bootstrapper.aoa();
+            Bootstrapper.EnsureInitialized();
             Initialize();
             pageNames = new List<string> { GetNameForCode(278) as string, GetNameForCode(284) as string, GetNameForCode(294) as string, GetNameForCode(304) as string };
         }
